@@ -103,7 +103,7 @@ namespace Infragistics.Win.UltraWinDock
 						tabs.Alignment = DefaultGroupSettings.TabLocation == Location.Bottom ? TabAlignment.Bottom : TabAlignment.Top;
 						window.Parent.Controls.Add(tabs);
 					}
-					TabPage page = new TabPage(pane.Text) { Name = pane.Key };
+					TabPage page = new TabPage(pane.Text) { Name = pane.Key ?? "" };
 					page.Controls.Add(window);
 					tabs.TabPages.Add(page);
 				}
