@@ -57,12 +57,23 @@ namespace Tests
 			Type(name, date.ToShortDateString());
 		}
 
-		/// <summary>Sets the apply date and the date range the scheduled batches are loaded for.</summary>
+		/// <summary>Sets the apply date and the date range, and so loads the scheduled batches for them
+		/// (the end date changes last whatever it held before).</summary>
 		public void Dates(DateTime apply, DateTime start, DateTime end)
 		{
 			Type("dteApplyDate", apply);
 			Type("dteStartDate", start);
+			Type("dteEndDate", start);
 			Type("dteEndDate", end);
+		}
+
+		/// <summary>Brings the tab that holds the named control to the front.</summary>
+		public void ShowTabOf(string name)
+		{
+			Control control = Find<Control>(name);
+			while (!(control is TabPage))
+				control = control.Parent;
+			((TabControl)control.Parent).SelectedTab = (TabPage)control;
 		}
 
 		public ToolStripItem Tool(string key)

@@ -73,11 +73,10 @@ namespace Ice.Lib.Framework
 				object value = Read() ?? DBNull.Value;
 				if (value != DBNull.Value)
 					value = Convert.ChangeType(value, row.Table.Columns[Column].DataType);
-				if (!Equals(value, row[Column]))
-				{
-					row[Column] = value;
-					After?.Invoke(row);
-				}
+				if (Convert.ToString(value) == Convert.ToString(row[Column]))
+					return;
+				row[Column] = value;
+				After?.Invoke(row);
 			}
 			catch (Exception ex)
 			{

@@ -153,6 +153,7 @@ namespace Erp.Proxy.Proc
 		public void UpdGLAllocBatches(string ipBookID, string ipBatchIDList, RunGLAllocationsDataSet ds)
 		{
 			string[] ids = ipBatchIDList.Split('~');
+			Session.Book(ipBookID);
 			Call(ds, (p, copy) =>
 			{
 				foreach (DataRow batch in Session.Rows("GLAllocBatch").Where(b => (string)b["BookID"] == ipBookID && ids.Contains((string)b["BatchID"])))
