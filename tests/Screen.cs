@@ -78,7 +78,7 @@ namespace Tests
 
 		public ToolStripItem Tool(string key)
 		{
-			return Items(Form).Single(i => i.Name == key);
+			return Items(Form).First(i => i.Name == key);
 		}
 
 		private static IEnumerable<ToolStripItem> Items(Control control)

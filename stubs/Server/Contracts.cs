@@ -78,8 +78,10 @@ namespace Erp.Proc
 				param.Columns.Add(name, typeof(DateTime));
 			foreach (string name in new[] { "YTDAlloc", "Simulation", "EditList", "RecurringTask" })
 				param.Columns.Add(name, typeof(bool)).DefaultValue = false;
-			foreach (string name in new[] { "FiscalYear", "FiscalPeriod", "AgentTaskNum", "ProcessTaskNum" })
+			foreach (string name in new[] { "FiscalYear", "FiscalPeriod" })
 				param.Columns.Add(name, typeof(int));
+			foreach (string name in new[] { "AgentTaskNum", "ProcessTaskNum" })
+				param.Columns.Add(name, typeof(int)).DefaultValue = 0;
 			param.Columns.Add("AgentSchedNum", typeof(long)).DefaultValue = 0L;
 			param.PrimaryKey = new[] { param.Columns.Add("SysRowID", typeof(Guid)) };
 			Tables.Add(param);

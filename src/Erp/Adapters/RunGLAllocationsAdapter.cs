@@ -153,8 +153,7 @@ public class RunGLAllocationsAdapter
    }
    
    /// <summary>
-   /// The dataset returned by the service is never merged into ProcData, so this call leaves
-   /// ProcData unchanged.
+   /// The agent task's parameters replace ProcData, merged the way GetNewParameters merges them.
    /// </summary>
    public bool GetParamsFromAgent(System.String agentID, System.Int64 angetSchedNum, System.Int32 agentTaskNum)
    {
@@ -166,6 +165,8 @@ public class RunGLAllocationsAdapter
          agentID, 
          angetSchedNum, 
          agentTaskNum);
+         this.procData.Clear();
+         this.procData.Merge(tmpds, false, System.Data.MissingSchemaAction.Ignore);
       }
       catch
       {
