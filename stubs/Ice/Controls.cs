@@ -185,9 +185,6 @@ namespace Ice.Lib.Framework
 		{
 			view = boundView;
 			DataSource = view.dataView;
-			foreach (UltraGridColumn column in DisplayLayout.BandsSerializer.SelectMany(b => b.Columns))
-				if (Columns.Contains(column.Key))
-					Columns[column.Key].Visible = !column.Hidden;
 			SelectionChanged += (s, e) =>
 			{
 				if (CurrentRow == null)
@@ -195,6 +192,15 @@ namespace Ice.Lib.Framework
 				view.Row = CurrentRow.Index;
 				trans.LastView = view;
 			};
+		}
+
+		/// <summary>Hides the columns the layout hides.</summary>
+		protected override void OnDataBindingComplete(DataGridViewBindingCompleteEventArgs e)
+		{
+			foreach (UltraGridColumn column in DisplayLayout.BandsSerializer.SelectMany(b => b.Columns))
+				if (Columns.Contains(column.Key))
+					Columns[column.Key].Visible = !column.Hidden;
+			base.OnDataBindingComplete(e);
 		}
 
 		protected override void OnKeyDown(KeyEventArgs e)
