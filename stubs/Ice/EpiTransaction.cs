@@ -89,7 +89,7 @@ namespace Ice.Lib.Framework
 
 	public class EpiTransaction : ILaunch
 	{
-		public enum NotifyType { Initialize, AddRow, DeleteRow }
+		public enum NotifyType { Initialize }
 
 		private readonly object sender;
 		private readonly Dictionary<string, EpiDataView> views = new Dictionary<string, EpiDataView>();

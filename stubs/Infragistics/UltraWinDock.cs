@@ -9,10 +9,10 @@ using System.Windows.Forms;
 
 namespace Infragistics.Win.UltraWinDock
 {
-	public enum DockedLocation { DockedLeft, DockedRight, DockedTop, DockedBottom }
-	public enum ChildPaneStyle { VerticalSplit, HorizontalSplit, TabGroup }
+	public enum DockedLocation { DockedTop, DockedBottom }
+	public enum ChildPaneStyle { Default, TabGroup }
 	public enum Location { Top, Bottom }
-	public enum DockAreaLayoutStyle { Default, FillContainer }
+	public enum DockAreaLayoutStyle { FillContainer }
 
 	public class PaneSettings
 	{

@@ -6,9 +6,9 @@ using System.ComponentModel;
 
 namespace Infragistics.Win.UltraWinGrid
 {
-	public enum HeaderClickAction { Default, SortMulti }
-	public enum ViewStyle { SingleBand, MultiBand }
-	public enum ViewStyleBand { Vertical, OutlookGroupBy }
+	public enum HeaderClickAction { SortMulti }
+	public enum ViewStyle { SingleBand }
+	public enum ViewStyleBand { OutlookGroupBy }
 
 	public class UltraGridOverride
 	{

@@ -7,7 +7,7 @@ using System.Windows.Forms;
 
 namespace Infragistics.Win.UltraWinStatusBar
 {
-	public enum PanelSizingMode { Fixed, Automatic, Spring }
+	public enum PanelSizingMode { Automatic, Spring }
 	public enum PanelStyle { Text, Date, Time }
 
 	public class UltraStatusPanel

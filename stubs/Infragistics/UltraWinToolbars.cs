@@ -13,8 +13,8 @@ namespace Infragistics.Win.UltraWinToolbars
 {
 	public enum DockedPosition { Left, Right, Top, Bottom }
 	public enum DropDownArrowStyle { Standard, Segmented }
-	public enum ToolDisplayStyle { Default, ImageOnlyOnToolbars }
-	public enum StateButtonMenuDisplayStyle { DisplayCheckmark, DisplayToolImage }
+	public enum ToolDisplayStyle { ImageOnlyOnToolbars }
+	public enum StateButtonMenuDisplayStyle { DisplayToolImage }
 
 	public class AppearancesHolder
 	{

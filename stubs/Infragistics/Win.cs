@@ -5,13 +5,10 @@ using System.Drawing;
 namespace Infragistics.Win
 {
 	public enum DefaultableBoolean { Default, True, False }
-	public enum AutoCompleteMode { Default, None, Append, Suggest, SuggestAppend }
-	public enum UIElementBorderStyle { Default, None, Solid, Dotted }
+	public enum AutoCompleteMode { Append, Suggest }
+	public enum UIElementBorderStyle { Solid, Dotted }
 
-	public class FontData
-	{
-		public string Name { get; set; }
-	}
+	public class FontData { }
 
 	public class Appearance
 	{
@@ -29,10 +26,10 @@ namespace Infragistics.Win.Misc
 
 namespace Infragistics.Win.UltraWinMaskedEdit
 {
-	public enum AutoFillDate { None, Month, MonthAndYear }
+	public enum AutoFillDate { Month }
 }
 
 namespace Infragistics.Win.UltraWinTabs
 {
-	public enum TabStyle { Default, Flat }
+	public enum TabStyle { Flat }
 }
