@@ -119,7 +119,7 @@ namespace Erp.UI.Proc.RunGLAllocations
                     // show at once.
                     ReportParmsView.Notify(new Ice.Lib.Framework.EpiNotifyArgs(this, ReportParmsView.Row, Ice.Lib.Framework.EpiTransaction.NotifyType.Initialize));
                 }
-                catch (Exception) { }
+                catch (Exception err) { Ice.Lib.ExceptionBox.Show(err); }
             }
             return null;
         }

@@ -728,8 +728,9 @@ namespace Erp.UI.Proc.RunGLAllocations
                 this.trans.GLAllocBatchesView.Notify(new EpiNotifyArgs(this, this.trans.GLAllocBatchesView.Row, this.trans.GLAllocBatchesView.Column));
                 trans_UpdateSelectText();
             }
-            catch
+            catch (Exception err)
             {
+                ExceptionBox.Show(err);
             }
         }
         protected override void OnClickSearch(SearchOptions options)
@@ -748,8 +749,9 @@ namespace Erp.UI.Proc.RunGLAllocations
             {
                 trans.adapterGetApplicationDefaults();
            }
-            catch
+            catch (Exception err)
             {
+                ExceptionBox.Show(err);
             }
         }
 
