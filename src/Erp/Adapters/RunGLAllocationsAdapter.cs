@@ -155,7 +155,7 @@ public class RunGLAllocationsAdapter
    /// <summary>
    /// The agent task's parameters replace ProcData, merged the way GetNewParameters merges them.
    /// </summary>
-   public bool GetParamsFromAgent(System.String agentID, System.Int64 angetSchedNum, System.Int32 agentTaskNum)
+   public bool GetParamsFromAgent(System.String agentID, System.Int64 agentSchedNum, System.Int32 agentTaskNum)
    {
       bool checkForError = true;
       try
@@ -163,7 +163,7 @@ public class RunGLAllocationsAdapter
          Erp.Proc.RunGLAllocationsDataSet tmpds;
          tmpds = procBO.GetParamsFromAgent(
          agentID, 
-         angetSchedNum, 
+         agentSchedNum, 
          agentTaskNum);
          this.procData.Clear();
          this.procData.Merge(tmpds, false, System.Data.MissingSchemaAction.Ignore);
@@ -217,7 +217,7 @@ public class RunGLAllocationsAdapter
    /// The process name passed here must match the one given to SaveProcessTask so the agent links
    /// the task to this screen.
    /// </summary>
-   public bool SubmitToAgent(System.String agentID, System.Int64 angetSchedNum, System.Int32 agentTaskNum)
+   public bool SubmitToAgent(System.String agentID, System.Int64 agentSchedNum, System.Int32 agentTaskNum)
    {
       bool checkForError = true;
       try
@@ -225,7 +225,7 @@ public class RunGLAllocationsAdapter
          this.procBO.SubmitToAgent(
          this.procData, 
          agentID, 
-         angetSchedNum, 
+         agentSchedNum, 
          agentTaskNum, "Erp.UIProc.RunGLAllocations");
       }
       catch
