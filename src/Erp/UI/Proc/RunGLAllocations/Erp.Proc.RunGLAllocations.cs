@@ -127,16 +127,16 @@ namespace Erp.UI.Proc.RunGLAllocations
         private void setupRowRules()
         {
             // When YTDAlloc is true, StartDate is marked required.
-            Ice.Lib.ExtendedProps.RowRule ApplyDate = new Ice.Lib.ExtendedProps.RowRule("YTDAlloc", Ice.Lib.ExtendedProps.RuleCondition.Equals, true);
-            ApplyDate.AddAction(Ice.Lib.ExtendedProps.RuleAction.AddControlSettings(this, "ProcParam.StartDate", Ice.Lib.ExtendedProps.SettingStyle.Required));
-            this.ReportParmsView.AddRowRule(ApplyDate);
+            Ice.Lib.ExtendedProps.RowRule YTDAllocRule = new Ice.Lib.ExtendedProps.RowRule("YTDAlloc", Ice.Lib.ExtendedProps.RuleCondition.Equals, true);
+            YTDAllocRule.AddAction(Ice.Lib.ExtendedProps.RuleAction.AddControlSettings(this, "ProcParam.StartDate", Ice.Lib.ExtendedProps.SettingStyle.Required));
+            this.ReportParmsView.AddRowRule(YTDAllocRule);
 
             // While ApplyDate is empty, YTDAlloc, StartDate and EndDate are all marked required.
-            Ice.Lib.ExtendedProps.RowRule StartDateYTD = new Ice.Lib.ExtendedProps.RowRule("ApplyDate", Ice.Lib.ExtendedProps.RuleCondition.Equals, "");
-            StartDateYTD.AddAction(Ice.Lib.ExtendedProps.RuleAction.AddControlSettings(this, "ProcParam.YTDAlloc", Ice.Lib.ExtendedProps.SettingStyle.Required));
-            StartDateYTD.AddAction(Ice.Lib.ExtendedProps.RuleAction.AddControlSettings(this, "ProcParam.StartDate", Ice.Lib.ExtendedProps.SettingStyle.Required));
-            StartDateYTD.AddAction(Ice.Lib.ExtendedProps.RuleAction.AddControlSettings(this, "ProcParam.EndDate", Ice.Lib.ExtendedProps.SettingStyle.Required));
-            ReportParmsView.AddRowRule(StartDateYTD);
+            Ice.Lib.ExtendedProps.RowRule EmptyApplyDateRule = new Ice.Lib.ExtendedProps.RowRule("ApplyDate", Ice.Lib.ExtendedProps.RuleCondition.Equals, "");
+            EmptyApplyDateRule.AddAction(Ice.Lib.ExtendedProps.RuleAction.AddControlSettings(this, "ProcParam.YTDAlloc", Ice.Lib.ExtendedProps.SettingStyle.Required));
+            EmptyApplyDateRule.AddAction(Ice.Lib.ExtendedProps.RuleAction.AddControlSettings(this, "ProcParam.StartDate", Ice.Lib.ExtendedProps.SettingStyle.Required));
+            EmptyApplyDateRule.AddAction(Ice.Lib.ExtendedProps.RuleAction.AddControlSettings(this, "ProcParam.EndDate", Ice.Lib.ExtendedProps.SettingStyle.Required));
+            ReportParmsView.AddRowRule(EmptyApplyDateRule);
       
         }
 
@@ -197,9 +197,9 @@ namespace Erp.UI.Proc.RunGLAllocations
             {
                case "ApplyDate":
                     var bookIDapply = this.ReportParmsView.dataView[0]["BookID"].ToString();
-                    DateTime newAYDate;
-                    DateTime.TryParse(e.ProposedValue.ToString(), out newAYDate);
-                    if (!adapter.ValidateApplyDate(bookIDapply, newAYDate))
+                    DateTime newApplyDate;
+                    DateTime.TryParse(e.ProposedValue.ToString(), out newApplyDate);
+                    if (!adapter.ValidateApplyDate(bookIDapply, newApplyDate))
                         throw new Ice.Lib.Framework.UIException();
                     break;
                case "YTDAlloc":
@@ -357,9 +357,9 @@ namespace Erp.UI.Proc.RunGLAllocations
                         // not yet listed are added, so repeating the search never duplicates a
                         // batch.
                         List<string> batchIDList = new List<string>();
-                        foreach (Erp.Proc.RunGLAllocationsDataSet.GLAllocBatchesRow miscItm in adapter.ProcData.GLAllocBatches)
+                        foreach (Erp.Proc.RunGLAllocationsDataSet.GLAllocBatchesRow batchRow in adapter.ProcData.GLAllocBatches)
                         {
-                            batchIDList.Add(miscItm.BatchID);
+                            batchIDList.Add(batchRow.BatchID);
                         }
 
                         foreach (RunGLAllocSearchDataSet.RunGLAllocSearchRow rowItm in runBatchAdapter.RunGLAllocSearchData.RunGLAllocSearch)
