@@ -28,7 +28,7 @@ public class RunGLAllocationsAdapter
    
    public RunGLAllocationsDataSet ProcData
    {
-      get {return (RunGLAllocationsDataSet)procData;}
+      get {return procData;}
    }
    
    public object Sender 

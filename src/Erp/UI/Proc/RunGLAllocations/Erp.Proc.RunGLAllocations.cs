@@ -101,8 +101,7 @@ namespace Erp.UI.Proc.RunGLAllocations
         /// <returns></returns>
         private Object ClickBook(Object sender, Object CurrentValue)
         {
-            Ice.Lib.Searches.SearchOptions opts;
-            opts = new Ice.Lib.Searches.SearchOptions(Ice.Lib.Searches.SearchMode.ShowDialog);
+            Ice.Lib.Searches.SearchOptions opts = new Ice.Lib.Searches.SearchOptions(Ice.Lib.Searches.SearchMode.ShowDialog);
             opts.DataSetMode = Ice.Lib.Searches.DataSetMode.ListDataSet;
             // Only books of this type are offered. Single select means the first returned row is
             // the chosen book.
@@ -295,8 +294,7 @@ namespace Erp.UI.Proc.RunGLAllocations
 
         public void UpdateBatchList()
         {
-            string batchList = "";
-            batchList = Ice.Lib.Report.EpiReportFunctions.CreateList(adapter.ProcData.GLAllocBatches, "BatchID");
+            string batchList = Ice.Lib.Report.EpiReportFunctions.CreateList(adapter.ProcData.GLAllocBatches, "BatchID");
             // loadParams reads this value back to rebuild the grid when a saved task is restored.
             this.ReportParmsView.dataView[this.ReportParmsView.Row]["BatchList"] = batchList;
         }
@@ -464,8 +462,7 @@ namespace Erp.UI.Proc.RunGLAllocations
         /// <returns>boolean failure or success of method call</returns>
         protected override bool adapterGetDefaults()
         {
-            bool useDefaults = false;
-            useDefaults = adapter.GetApplicationDefaults();
+            bool useDefaults = adapter.GetApplicationDefaults();
             if (ReportParmsView.dataView.Count > 0)
             {
                 // Notifying the current row makes bound controls show the defaults just loaded.
@@ -493,8 +490,7 @@ namespace Erp.UI.Proc.RunGLAllocations
 
         internal bool adapterGetApplicationDefaults()
         {
-            bool useDefaults = false;
-            useDefaults = adapter.GetApplicationDefaults();
+            bool useDefaults = adapter.GetApplicationDefaults();
             if (ReportParmsView.dataView.Count > 0)
             {
                 // Refreshes bound controls after application defaults are loaded into the
@@ -506,9 +502,7 @@ namespace Erp.UI.Proc.RunGLAllocations
 
         protected override bool adapterGetNewParameters()
         {
-            bool success = true;
-            success = adapter.GetNewParameters();
-            return success;
+            return adapter.GetNewParameters();
         }
 
         /// <summary>

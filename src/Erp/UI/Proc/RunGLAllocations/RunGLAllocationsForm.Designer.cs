@@ -676,10 +676,9 @@ namespace Erp.UI.Proc.RunGLAllocations
         {
             e.Cancel = true;
 
-            string epiBinding = "";
             trans.SetCurrentEvent(TransactionEvent.View);
 
-            epiBinding = ((EpiUltraGrid) sender).EpiBinding;
+            string epiBinding = ((EpiUltraGrid) sender).EpiBinding;
             if (epiBinding.Length > 0)
             {
                 trans.GetNewRecord(epiBinding);
